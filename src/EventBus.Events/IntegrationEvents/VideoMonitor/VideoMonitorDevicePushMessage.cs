@@ -1,0 +1,31 @@
+using BelteLin.EventBus.Abstractions;
+using System.ComponentModel.DataAnnotations;
+
+namespace BelteLin.EventBus.Events.VideoMonitor
+{
+    /// <summary>
+    /// 摄像头视频推送
+    /// </summary>
+    public class VideoMonitorDevicePushMessage : MultiTenantEvent
+    {
+        /// <summary>
+        /// 租户id:多租户代码 租户代码合同内唯一
+        /// </summary>
+        [Required]
+        public string tenant { get; set; }
+
+        /// <summary>
+        /// 项目id
+        /// </summary>
+        [Required]
+        public string org_id { get; set; }
+        [Required]
+        public string device_id { get; set; }
+        [Required]
+        public string device_name { get; set; }
+        [Required]
+        public string rtsp_address { get; set; }
+        [Required]
+        public string flag { get; set; }
+    }
+}

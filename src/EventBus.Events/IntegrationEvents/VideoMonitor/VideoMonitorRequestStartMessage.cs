@@ -1,0 +1,27 @@
+using BelteLin.EventBus.Abstractions;
+using System.ComponentModel.DataAnnotations;
+
+namespace BelteLin.EventBus.Events.VideoMonitor
+{
+    /// <summary>
+    /// 摄像头视频开启消息
+    /// </summary>
+    public class VideoMonitorRequestStartMessage: MultiTenantEvent
+    {
+        /// <summary>
+        /// 租户id:多租户代码 租户代码合同内唯一
+        /// </summary>
+        [Required]
+        public string tenant { get; set; }
+
+        /// <summary>
+        /// 项目id
+        /// </summary>
+        [Required]
+        public string org_id { get; set; }
+        [Required]
+        public string subject { get; set; }
+        [Required]
+        public string device_id { get; set; }
+    }
+}
