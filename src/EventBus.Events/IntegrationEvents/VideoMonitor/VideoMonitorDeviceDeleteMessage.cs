@@ -2,7 +2,7 @@ using BelteLin.EventBus.Abstractions;
 using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 
-namespace BelteLin.EventBus.EventsEventsLibrary.VideoMonitor
+namespace BelteLin.EventBus.Events.VideoMonitor
 {
     /// <summary>
     /// 摄像头视频删除消息
